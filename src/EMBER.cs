@@ -24,12 +24,11 @@ namespace HaziFeladat
         /// </summary>
         public XElement XML()
         {
-            XElement e = new XElement("ember",
+            return new XElement("ember",
             new XElement("nev", nev),
             new XElement("szulDatum", szulDatum),
             new XElement("nem", nem)
             );
-            return e;
         }
 
         public string Nev
